@@ -1,0 +1,9 @@
+namespace DFCO.Card
+{
+    /// <summary>
+    /// The definition for the Focus Our Efforts stunt
+    /// </summary>
+    public class FocusOurEfforts : Stunt
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DFCO.Card
+{
+    /// <summary>
+    /// The definition for the Raw Determination stunt
+    /// </summary>
+    public class RawDetermination : Stunt
+    {
+    }
+}

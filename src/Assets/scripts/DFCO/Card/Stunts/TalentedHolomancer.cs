@@ -1,0 +1,9 @@
+namespace DFCO.Card
+{
+    /// <summary>
+    /// The definition for the Talented Holomancer stunt
+    /// </summary>
+    public class TalentedHolomancer : Stunt
+    {
+    }
+}

@@ -68,7 +68,7 @@ namespace DFCO.Data
         }
         #endregion Constructor
 
-        #region Step Builders
+        #region Tutorial Steps
         /// <summary>
         /// Creates the step that shows the message and waits for the player to zoom a card of the hand
         /// </summary>
@@ -105,6 +105,6 @@ namespace DFCO.Data
             step.Delay = delay;
             return step;
         }
-        #endregion Step Builders
+        #endregion Tutorial Steps
     }
 }

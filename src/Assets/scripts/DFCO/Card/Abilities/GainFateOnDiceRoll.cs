@@ -16,12 +16,12 @@ namespace DFCO.Card
         public int Amount { get; }
 
         /// <summary>
-        /// The lower of the two numbers that follow the amount
+        /// The first of the two numbers that follow the amount, never above the second
         /// </summary>
         public int Minimum { get; }
 
         /// <summary>
-        /// The higher of the two numbers that follow the amount
+        /// The second of the two numbers that follow the amount
         /// </summary>
         public int Maximum { get; }
 

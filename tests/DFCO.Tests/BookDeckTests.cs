@@ -1,3 +1,4 @@
+using System.Linq;
 using DFCO.Card;
 using DFCO.Data;
 using Xunit;
@@ -42,6 +43,26 @@ namespace DFCO.Tests
                 else
                 {
                     Assert.Equal(i, (int)deck.Id);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A card whose ability acts on another card of its book affects that card by a link letter
+        /// </summary>
+        [Fact]
+        public void TargetAbilitiesAffectTheirCardsByALinkLetter()
+        {
+            foreach (BookDeck deck in StaticData.BookDecks.Where(deck => deck != null))
+            {
+                foreach (TargetCard card in deck.Cards)
+                {
+                    TargetCardAbility ability = card.Ability as TargetCardAbility;
+                    if (ability != null)
+                    {
+                        string affectedBy = deck.Cards[ability.TargetCardId].AffectedBy ?? "";
+                        Assert.True((card.Affects ?? "").Any(letter => affectedBy.IndexOf(letter) >= 0), deck.StringKey + " card " + card.Id);
+                    }
                 }
             }
         }

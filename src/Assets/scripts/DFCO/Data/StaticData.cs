@@ -502,7 +502,7 @@ namespace DFCO.Data
                 new CaseCard(3, 10), //no ability
                 new CaseCard(4, 8, new TextOnly()) { AffectedBy = "C", Affects = "E" },
                 new CaseCard(5, 11), //no ability
-                new FoeCard(6, 10), //no ability
+                new FoeCard(6, 10) { AffectedBy = "D" }, //no ability
                 new FoeCard(7, 11) { AffectedBy = "F" },
                 new FoeCard(8, 13, new TextOnly(), true) { AffectedBy = "E", ProtectedBy = new HashSet<int> { 4 } },
                 new ObstacleCard(9, new EntropyCurse()),
@@ -1180,7 +1180,7 @@ namespace DFCO.Data
                 new AdvantageCard(2, new PsychicLinkWithElaine(8)) { Affects = "B" },
                 new CaseCard(3, 12) { ProtectedBy = new HashSet<int> { 11 } },
                 new CaseCard(4, 14) { AffectedBy = "D", ProtectedBy = new HashSet<int> { 11 } },
-                new CaseCard(5, 11) { Affects = "C", ProtectedBy = new HashSet<int> { 11 } },
+                new CaseCard(5, 11) { AffectedBy = "C", ProtectedBy = new HashSet<int> { 11 } },
                 new FoeCard(6, 6) { AffectedBy = "A" },
                 new FoeCard(7, 7, new MadrigalRaith()),
                 new FoeCard(8, 8, new ChangeTargetDamageAfterVictory(5,2)) { AffectedBy = "B", Affects = "C" },

@@ -16,7 +16,7 @@ namespace DFCO.Tests
         [Fact]
         public void JustTheTwoOfUsNeedsHarryAndMurphy()
         {
-            var achievement = StaticData.Achievements[5];
+            var achievement = StaticData.Achievements[(int)AchievementId.JustTheTwoOfUs];
 
             Assert.Equal(AchievementId.JustTheTwoOfUs, achievement.Id);
             Assert.Equal("com.quatania.dfco.apprentice.justthetwoofus", achievement.SteamId);

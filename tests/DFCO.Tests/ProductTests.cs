@@ -16,7 +16,7 @@ namespace DFCO.Tests
         [Fact]
         public void HelpingHandsUnlocksExpansion2()
         {
-            ProductDefinition helpingHands = StaticData.PurchaseableProducts[1];
+            ProductDefinition helpingHands = StaticData.PurchaseableProducts[(int)PurchasableProductId.HelpingHands];
 
             Assert.Equal("com.quatania.dfco.expansion2", helpingHands.GooglePlayId);
             Assert.Equal("Exp2", helpingHands.InternalId);
